@@ -1,0 +1,7 @@
+namespace Pegasus.Common.Contracts.MeasureEngine
+{
+    public interface ISerialNumberChanged
+    {
+        bool IsChanged { get; }
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+using Pegasus.Common.Contracts.BaseDefinitions;
+
+namespace Pegasus.Common.Contracts.MeasureEngine
+{
+    public interface IColorimetricBlankMeasureCommand : IUserCommand
+    {
+        string SearchableAppName { get; }
+        string SampleType { get; }
+        string SampleName { get; set; }
+        string BeamPath { get; set; }
+        int CuvettePathLength { get; set; }
+        Guid ExperimentId { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+using Pegasus.Common.Contracts.BaseDefinitions;
+
+namespace Pegasus.Common.Contracts.MeasureEngine
+{
+    public interface ICustomMethodSampleMeasurementProgressEvent : IMessage
+    {
+        Instrument.TransferObjects.WorkflowProgressTO Progress { get; set; }
+    }
+}

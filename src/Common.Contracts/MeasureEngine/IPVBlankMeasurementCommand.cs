@@ -1,0 +1,10 @@
+using Pegasus.Common.Contracts.BaseDefinitions;
+
+namespace Pegasus.Common.Contracts.MeasureEngine
+{
+     public interface IPVBlankMeasurementCommand : IUserCommand
+     {
+        double CalTargetAbs260WL { get; set; }
+        double CalTargetAbs302WL { get; set; }
+     }
+}

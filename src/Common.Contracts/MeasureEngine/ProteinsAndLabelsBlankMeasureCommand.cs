@@ -1,0 +1,13 @@
+using Pegasus.Common.Contracts.BaseDefinitions;
+
+namespace Pegasus.Common.Contracts.MeasureEngine
+{
+    public class ProteinsAndLabelsBlankMeasureCommand : UserCommand, IProteinsAndLabelsBlankMeasureCommand
+    {
+        public string SearchableAppName { get; set; }
+        public string SampleName { get; set; }
+        public string SampleType { get; set; }
+        public string BeamPath { get; set; }
+        public int CuvettePathLength { get; set; }
+    }
+}

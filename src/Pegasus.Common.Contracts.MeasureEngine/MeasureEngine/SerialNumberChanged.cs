@@ -1,0 +1,7 @@
+namespace Pegasus.Common.Contracts.MeasureEngine
+{
+	public class SerialNumberChanged : ISerialNumberChanged
+	{
+		public bool IsChanged { get; set; }
+	}
+}
