@@ -1,0 +1,7 @@
+namespace Pegasus.Common.Contracts.BaseDefinitions
+{
+    public interface ISampleUserCommand : IUserCommand
+    {
+        string SampleName { get; set; }
+    }
+}

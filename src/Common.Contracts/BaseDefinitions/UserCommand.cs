@@ -1,0 +1,6 @@
+namespace Pegasus.Common.Contracts.BaseDefinitions
+{
+    public class UserCommand : Message, IUserCommand
+    {
+    }
+}

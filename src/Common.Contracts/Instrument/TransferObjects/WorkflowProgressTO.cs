@@ -1,0 +1,6 @@
+namespace Pegasus.Common.Contracts.Instrument.TransferObjects
+{
+    public class WorkflowProgressTO
+    {
+    }
+}

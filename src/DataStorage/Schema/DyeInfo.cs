@@ -1,0 +1,6 @@
+namespace DataStorage.Schema
+{
+    public class DyeInfo
+    {
+    }
+}
