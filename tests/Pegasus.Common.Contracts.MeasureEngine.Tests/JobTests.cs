@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Pegasus.Common.Contracts.MeasureEngine.Tests
 {
-    // One test a job of ../shared/JOBS.md: the caller builds the commands and events, and each is
+    // One test for each job of the contracts: the caller builds the commands and events, and each is
     // handed on as the interface that its receiver takes.
     public class JobTests
     {
@@ -36,7 +36,7 @@ namespace Pegasus.Common.Contracts.MeasureEngine.Tests
         }
 
         [Fact]
-        public void Job01_InstrumentInitialisation()
+        public void InstrumentInitialisation()
         {
             Receive<IUserCommand>(new InstrumentInitCommand());
             Receive<IInstrumentInitCommand>(new InstrumentInitCommand());
@@ -45,7 +45,7 @@ namespace Pegasus.Common.Contracts.MeasureEngine.Tests
         }
 
         [Fact]
-        public void Job02_UvVisBlank()
+        public void UvVisBlank()
         {
             var command = new BlankMeasurementCommand { BeamPath = "cuvette", CuvettePathLength = 5 };
             Assert.Empty(command.AbsList);
@@ -63,7 +63,7 @@ namespace Pegasus.Common.Contracts.MeasureEngine.Tests
         }
 
         [Fact]
-        public void Job03_UvVisSample()
+        public void UvVisSample()
         {
             foreach (var name in Samples)
             {
@@ -86,7 +86,7 @@ namespace Pegasus.Common.Contracts.MeasureEngine.Tests
         }
 
         [Fact]
-        public void Job04_NucleicAcid()
+        public void NucleicAcid()
         {
             var blank = new NucleicAcidBlankMeasureCommand { SampleName = "Blank", BeamPath = "pedestal" };
             Receive<IUserCommand>(blank);
@@ -106,7 +106,7 @@ namespace Pegasus.Common.Contracts.MeasureEngine.Tests
         }
 
         [Fact]
-        public void Job05_ProteinA280()
+        public void ProteinA280()
         {
             var blank = new ProteinA280BlankMeasureCommand { SampleType = "BSA", CuvettePathLength = 10 };
             Receive<IUserCommand>(blank);
@@ -124,7 +124,7 @@ namespace Pegasus.Common.Contracts.MeasureEngine.Tests
         }
 
         [Fact]
-        public void Job06_ProteinA205()
+        public void ProteinA205()
         {
             var blank = new ProteinA205BlankMeasureCommand { SampleType = "Scopes", CuvettePathLength = 10 };
             Receive<IUserCommand>(blank);
@@ -142,7 +142,7 @@ namespace Pegasus.Common.Contracts.MeasureEngine.Tests
         }
 
         [Fact]
-        public void Job07_ProteinsAndLabels()
+        public void ProteinsAndLabels()
         {
             var blank = new ProteinsAndLabelsBlankMeasureCommand { SampleType = "IgG", BeamPath = "cuvette" };
             Receive<IUserCommand>(blank);
@@ -163,7 +163,7 @@ namespace Pegasus.Common.Contracts.MeasureEngine.Tests
         }
 
         [Fact]
-        public void Job08_MicroArray()
+        public void MicroArray()
         {
             var blank = new MicroArrayBlankMeasureCommand { SampleType = "ssDNA", SampleName = "Blank" };
             Receive<IUserCommand>(blank);
@@ -184,7 +184,7 @@ namespace Pegasus.Common.Contracts.MeasureEngine.Tests
         }
 
         [Fact]
-        public void Job09_Colorimetrics()
+        public void Colorimetrics()
         {
             var experimentId = Guid.NewGuid();
             var blank = new ColorimetricsBlankMeasureCommand { ExperimentId = experimentId, SampleName = "Blank" };
@@ -207,7 +207,7 @@ namespace Pegasus.Common.Contracts.MeasureEngine.Tests
         }
 
         [Fact]
-        public void Job10_CustomMethod()
+        public void CustomMethod()
         {
             var blank = new CustomMethodBlankMeasureCommand { MethodId = "BCA", StartWavelength = 500, EndWavelength = 850 };
             Receive<IUserCommand>(blank);
@@ -229,7 +229,7 @@ namespace Pegasus.Common.Contracts.MeasureEngine.Tests
         }
 
         [Fact]
-        public void Job11_Chemometric()
+        public void Chemometric()
         {
             var blank = new ChemometricBlankMeasureCommand { StartWavelength = 220, EndWavelength = 750 };
             Receive<IUserCommand>(blank);
@@ -248,7 +248,7 @@ namespace Pegasus.Common.Contracts.MeasureEngine.Tests
         }
 
         [Fact]
-        public void Job12_PerformanceVerification()
+        public void PerformanceVerification()
         {
             var blank = new PVBlankMeasurementCommand { CalTargetAbs260WL = 0.9, CalTargetAbs302WL = 0.4 };
             Receive<IUserCommand>(blank);
@@ -266,7 +266,7 @@ namespace Pegasus.Common.Contracts.MeasureEngine.Tests
         }
 
         [Fact]
-        public void Job13_IntensityAndImageChecks()
+        public void IntensityAndImageChecks()
         {
             var experimentId = Guid.NewGuid();
             var intensity = new IntensityCheckMeasureCommand { ExperimentId = experimentId, BeamPath = "pedestal" };
@@ -280,7 +280,7 @@ namespace Pegasus.Common.Contracts.MeasureEngine.Tests
         }
 
         [Fact]
-        public void Job14_ConnectionMonitoring()
+        public void ConnectionMonitoring()
         {
             ConnectionState.Current.IsInstrumentConnected = true;
             var changed = Receive<IConnectionStateChanged>(new ConnectionStateChanged { NewState = ConnectionState.Current });
@@ -291,7 +291,7 @@ namespace Pegasus.Common.Contracts.MeasureEngine.Tests
         }
 
         [Fact]
-        public void Job15_InstrumentStatus()
+        public void InstrumentStatus()
         {
             Assert.True(Receive<ISystemHealthyStateChanged>(new SystemHealthyStateChanged { IsHealthy = true }).IsHealthy);
             Assert.True(Assert.IsAssignableFrom<ISerialNumberChanged>(new SerialNumberChanged { IsChanged = true }).IsChanged);
